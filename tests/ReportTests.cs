@@ -13,6 +13,11 @@ namespace time.track.Tests
             return File.ReadAllText(path);
         }
 
+        internal static string Td(string id, string backColor, string foreColor, string text)
+        {
+            return $"<td id=\"{id}\" style=\"background-color:{backColor};color:{foreColor}\">{text}</td>";
+        }
+
         [Fact]
         public void SetUpPrintsLocalizedCaptionsAndLegendColours()
         {

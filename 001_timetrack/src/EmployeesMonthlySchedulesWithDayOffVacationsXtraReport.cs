@@ -326,8 +326,9 @@ namespace time.track
                 }
 
                 // Rows with an empty abbreviation are deleted here, before the legend loop reads
-                // the table, so that shift types without a code do not take a legend slot.
-                for (int r = 0; r < DtLegendReport.Rows.Count; r++)
+                // the table, so that shift types without a code do not take a legend slot. The
+                // walk runs from the last row back, so a deletion never skips the next row.
+                for (int r = DtLegendReport.Rows.Count - 1; r >= 0; r--)
                 {
                     // The comparison is against the column's ToString, so a DBNull abbreviation
                     // also counts as empty and its row is deleted.
