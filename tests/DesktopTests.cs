@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -50,18 +49,9 @@ namespace time.track.Tests
 
             Program.Main(new[] { tables, Utils.GetMonthText(2), "2024", output });
 
-            // The colours are the shipped parameters.json's.
+            // The header text and the day colours are the shipped parameters.json's.
             string html = File.ReadAllText(output);
-            Assert.Contains(">2024<", html);
-            Assert.Contains($">{Utils.GetMonthText(2)}<", html);
-            Assert.Contains($">{Environment.UserName}<", html);
-            Assert.Contains("<b>Operations</b><br>Monthly roster", html);
-            Assert.Contains(Td("xrTableCell9", "#0000FF", "#FFFFFF", "M") + "\n" + Td("xrTableCellLegendText1", "", "", "Morning"), html);
-            Assert.Contains(Td("xrTableCellLegendHours1", "", "", "08:00 - 16:00"), html);
-            Assert.Contains(Td("xrTableCell10", "#800080", "#FFFF00", "N") + "\n" + Td("xrTableCellLegendText2", "", "", "Night"), html);
-            Assert.Contains(Td("xrTableCellLegendHours2", "", "", "22:00 - 06:00"), html);
-            Assert.Contains(Td("xrTableCell24", "#FFA500", "#000000", "DR") + "\n" + Td("xrTableCell25", "", "", "Doctor"), html);
-            Assert.Contains(Td("xrTableCell26", "#00FFFF", "#000000", "TR") + "\n" + Td("xrTableCell27", "", "", "Training"), html);
+            AssertHeaderAndLegends(html, "2024");
             Assert.Contains(Td("xrTableCell3", "", "", "7") + "\n" + Td("xrTableCell4", "", "", "Ann"), html);
             Assert.Contains(Td("xrTableCell3", "", "", "9") + "\n" + Td("xrTableCell4", "", "", "Bob"), html);
             Assert.Contains(Td("xrTableCellDayValue1", "#0000FF", "#FFFFFF", "M"), html);

@@ -1,8 +1,6 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
-using time.track.logic;
 using Xunit;
 using static time.track.Tests.ReportTests;
 using static time.track.utils.ReportViewModel;
@@ -46,18 +44,9 @@ namespace time.track.Tests
 
             Program.Main(new[] { report, output });
 
-            // The header text is parameters.json's; DefaultBlankColor keeps its default, White.
+            // DefaultBlankColor keeps its default, White.
             string html = File.ReadAllText(output);
-            Assert.Contains(">2023<", html);
-            Assert.Contains($">{Utils.GetMonthText(2)}<", html);
-            Assert.Contains($">{Environment.UserName}<", html);
-            Assert.Contains("<b>Operations</b><br>Monthly roster", html);
-            Assert.Contains(Td("xrTableCell9", "#0000FF", "#FFFFFF", "M") + "\n" + Td("xrTableCellLegendText1", "", "", "Morning"), html);
-            Assert.Contains(Td("xrTableCellLegendHours1", "", "", "08:00 - 16:00"), html);
-            Assert.Contains(Td("xrTableCell10", "#800080", "#FFFF00", "N") + "\n" + Td("xrTableCellLegendText2", "", "", "Night"), html);
-            Assert.Contains(Td("xrTableCellLegendHours2", "", "", "22:00 - 06:00"), html);
-            Assert.Contains(Td("xrTableCell24", "#FFA500", "#000000", "DR") + "\n" + Td("xrTableCell25", "", "", "Doctor"), html);
-            Assert.Contains(Td("xrTableCell26", "#00FFFF", "#000000", "TR") + "\n" + Td("xrTableCell27", "", "", "Training"), html);
+            AssertHeaderAndLegends(html, "2023");
             Assert.Contains(Td("xrTableCell3", "", "", "7") + "\n" + Td("xrTableCell4", "", "", "Ann") + "\n" + Td("xrTableCellDayValue1", "#0000FF", "#FFFFFF", "M1"), html);
             Assert.Contains(Td("xrTableCell3", "", "", "9") + "\n" + Td("xrTableCell4", "", "", "Bob") + "\n" + Td("xrTableCellDayValue1", "#800080", "#FFFFFF", "N1"), html);
             Assert.Contains(Td("xrTableCellDayValue28", "#800080", "#FFFFFF", "N28"), html);

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using time.track.logic;
 using Xunit;
@@ -16,6 +17,24 @@ namespace time.track.Tests
         internal static string Td(string id, string backColor, string foreColor, string text)
         {
             return $"<td id=\"{id}\" style=\"background-color:{backColor};color:{foreColor}\">{text}</td>";
+        }
+
+        /// <summary>
+        /// The year, month, user, header text and legends that both starts print for the same
+        /// two shift types and two reasons.
+        /// </summary>
+        internal static void AssertHeaderAndLegends(string html, string year)
+        {
+            Assert.Contains($">{year}<", html);
+            Assert.Contains($">{Utils.GetMonthText(2)}<", html);
+            Assert.Contains($">{Environment.UserName}<", html);
+            Assert.Contains("<b>Operations</b><br>Monthly roster", html);
+            Assert.Contains(Td("xrTableCell9", "#0000FF", "#FFFFFF", "M") + "\n" + Td("xrTableCellLegendText1", "", "", "Morning"), html);
+            Assert.Contains(Td("xrTableCellLegendHours1", "", "", "08:00 - 16:00"), html);
+            Assert.Contains(Td("xrTableCell10", "#800080", "#FFFF00", "N") + "\n" + Td("xrTableCellLegendText2", "", "", "Night"), html);
+            Assert.Contains(Td("xrTableCellLegendHours2", "", "", "22:00 - 06:00"), html);
+            Assert.Contains(Td("xrTableCell24", "#FFA500", "#000000", "DR") + "\n" + Td("xrTableCell25", "", "", "Doctor"), html);
+            Assert.Contains(Td("xrTableCell26", "#00FFFF", "#000000", "TR") + "\n" + Td("xrTableCell27", "", "", "Training"), html);
         }
 
         [Fact]
