@@ -28,10 +28,14 @@ namespace time.track.Tests
             return $"<result><employeeNumber>{number}</employeeNumber><rhEmployeeNumber>RH{number}</rhEmployeeNumber><name>{name}</name>{columns}</result>";
         }
 
-        private static string Print(string tables, string month, ParametersDto parametersDto)
+        private static string Print(string tables, string month, ParametersDto parametersDto, bool acceptChanges = false)
         {
             DataSet dataSet = new DataSet();
             dataSet.ReadXml(new StringReader($"<tables>{tables}</tables>"));
+            if (acceptChanges)
+            {
+                dataSet.AcceptChanges();
+            }
             EmployeesMonthlySchedulesWithDayOffVacationsXtraReport report = new EmployeesMonthlySchedulesWithDayOffVacationsXtraReport(new Logic(parametersDto, "ana"));
             report.addData(dataSet.Tables["schedules"], dataSet.Tables["result"], dataSet.Tables["reasons"], month, 2024, false);
             return Export(report);
@@ -70,10 +74,12 @@ namespace time.track.Tests
             Assert.Contains(Td("xrTableCellDay26", "", "", "26"), html);
         }
 
-        [Fact]
-        public void LegendLeavesOutAdjacentShiftTypesWithoutAbbreviation()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void LegendLeavesOutAdjacentShiftTypesWithoutAbbreviation(bool acceptChanges)
         {
-            string html = Print(Schedule("M", "Morning") + Schedule("", "Loose") + Schedule("", "Spare") + Schedule("N", "Night") + Reasons, Utils.GetMonthText(2), new ParametersDto());
+            string html = Print(Schedule("M", "Morning") + Schedule("", "Loose") + Schedule("", "Spare") + Schedule("N", "Night") + Reasons, Utils.GetMonthText(2), new ParametersDto(), acceptChanges);
 
             Assert.Contains(Td("xrTableCell10", "#0000FF", "#FFFFFF", "N"), html);
             Assert.Contains(Td("xrTableCell11", "", "", ""), html);

@@ -325,9 +325,9 @@ namespace time.track
                     }
                 }
 
-                // Rows with an empty abbreviation are deleted here, before the legend loop reads
-                // the table, so that shift types without a code do not take a legend slot. The
-                // walk runs from the last row back, so a deletion never skips the next row.
+                // Rows with an empty abbreviation are removed here, before the legend loop reads the
+                // table, so that shift types without a code do not take a legend slot. The walk
+                // runs from the last row back, so a removal never skips the next row.
                 for (int r = DtLegendReport.Rows.Count - 1; r >= 0; r--)
                 {
                     // The comparison is against the column's ToString, so a DBNull abbreviation
@@ -335,7 +335,7 @@ namespace time.track
                     if (DtLegendReport.Rows[r]["abbreviation"].ToString() == "")
                     {
                         DtLegendReport.Rows[r].BeginEdit();
-                        DtLegendReport.Rows[r].Delete();
+                        DtLegendReport.Rows.RemoveAt(r);
                     }
                 }
 
