@@ -1,14 +1,14 @@
 using System;
 using System.Security.Cryptography;
 
-namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
+namespace time.track.strings
 {
     // Declared so that the assembly builds, and no more: no string table is made, no cipher is
     // chosen and nothing is decoded.
-    internal partial class JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH {
-        private static byte[] n9mkvQaEO = new byte[0];
+    internal partial class StringTable {
+        private static byte[] strings = new byte[0];
 
-        private static SymmetricAlgorithm NCAIBBILHJAAALJHJOMAAKEAKOANAFJBFMBM()
+        private static SymmetricAlgorithm CreateAlgorithm()
         {
             throw new NotSupportedException();
         }

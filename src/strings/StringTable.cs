@@ -4,31 +4,31 @@ using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 
-namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
+namespace time.track.strings
 {
-    internal partial class JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH {
+    internal partial class StringTable {
         private const string StringResourceName = "15fb7a22-bdae-435a-9401-7d776864d0a1";
 
         private static readonly byte[] KeyPlaceholder = new byte[32];
         private static readonly byte[] IvPlaceholder = new byte[16];
 
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static String EEFFBPFCKPCJAFKBBGKJCMDHBONPMDELPABO(int offset)
+		internal static String GetString(int offset)
 		{
 			// The table is loaded lazily on the first call, and that first call's offset decides
 			// whether it is decrypted. An offset of -1 triggers the decryption step.
-			if (n9mkvQaEO.Length == 0)
+			if (strings.Length == 0)
 			{
 				LoadStrings(offset);
 			}
 
 			// Each entry is a 4-byte little-endian length followed by that many bytes of UTF-16
 			// text. If the copy or decoding fails, the empty string is returned instead.
-			int length = BitConverter.ToInt32(n9mkvQaEO, offset);
+			int length = BitConverter.ToInt32(strings, offset);
 			try
 			{
 				byte[] text = new byte[length];
-				Array.Copy(n9mkvQaEO, offset + 4, text, 0, length);
+				Array.Copy(strings, offset + 4, text, 0, length);
 				return Encoding.Unicode.GetString(text, 0, text.Length);
 			}
 			catch
@@ -39,7 +39,7 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 
 		private static void LoadStrings(int offset)
 		{
-			Assembly assembly = typeof(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH).Assembly;
+			Assembly assembly = typeof(StringTable).Assembly;
 			BinaryReader reader = new BinaryReader(assembly.GetManifestResourceStream(StringResourceName));
 			reader.BaseStream.Position = 0L;
 			byte[] data = reader.ReadBytes((int)reader.BaseStream.Length);
@@ -47,7 +47,7 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 			byte[] key = (byte[])KeyPlaceholder.Clone();
 			byte[] iv = (byte[])IvPlaceholder.Clone();
 
-			byte[] token = typeof(JFAPANBDMFNIMDDBPFHCFKOMCCLLGBFGBNMH).Assembly.GetName().GetPublicKeyToken();
+			byte[] token = typeof(StringTable).Assembly.GetName().GetPublicKeyToken();
 			if (token != null && token.Length > 0)
 			{
 				// The 8 token bytes fill only the odd IV slots (1, 3, …, 15). The even slots keep
@@ -69,22 +69,22 @@ namespace DJONBJGKFBMHIINDNKALBOBJFIMEEJJIBJMA
 			// unscrambling.
 			if (offset == -1)
 			{
-				SymmetricAlgorithm algorithm = NCAIBBILHJAAALJHJOMAAKEAKOANAFJBFMBM();
+				SymmetricAlgorithm algorithm = CreateAlgorithm();
 				algorithm.Mode = CipherMode.CBC;
 				ICryptoTransform transform = algorithm.CreateDecryptor(key, iv);
 				MemoryStream decrypted = new MemoryStream();
 				CryptoStream crypto = new CryptoStream(decrypted, transform, CryptoStreamMode.Write);
 				crypto.Write(data, 0, data.Length);
 				crypto.FlushFinalBlock();
-				n9mkvQaEO = decrypted.ToArray();
+				strings = decrypted.ToArray();
 				decrypted.Close();
 				crypto.Close();
 				reader.Close();
-				data = n9mkvQaEO;
+				data = strings;
 			}
 
 			// Unscrambling always runs, and it uses the key after the IV mixing.
-			n9mkvQaEO = Unscramble(data, key);
+			strings = Unscramble(data, key);
 		}
 
 		private static byte[] Unscramble(byte[] data, byte[] key)
