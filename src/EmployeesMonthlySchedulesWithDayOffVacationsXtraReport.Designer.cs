@@ -731,7 +731,7 @@ namespace time.track
             this.GroupFooter1,
             this.PageFooter,
             this.BottomMargin});
-            this.DataSourceRowChanged += new DevExpress.XtraReports.UI.DataSourceRowEventHandler(this.EmployeesWeekSchedulesXtraReport_DataSourceRowChanged);
+            this.DataSourceRowChanged += new DevExpress.XtraReports.UI.DataSourceRowEventHandler(this.EmployeesMonthlySchedulesWithDayOffVacationsXtraReport_DataSourceRowChanged);
         }
 
         #endregion

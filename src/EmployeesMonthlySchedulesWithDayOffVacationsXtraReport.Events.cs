@@ -13,7 +13,7 @@ namespace time.track
         /// In portal mode the day cells are filled here from prepared values. Otherwise only the
         /// weekend columns of the header rows are shaded.
         /// </summary>
-        private void EmployeesWeekSchedulesXtraReport_DataSourceRowChanged(object sender, DataSourceRowEventArgs e)
+        private void EmployeesMonthlySchedulesWithDayOffVacationsXtraReport_DataSourceRowChanged(object sender, DataSourceRowEventArgs e)
         {
 
             if (isPortal)

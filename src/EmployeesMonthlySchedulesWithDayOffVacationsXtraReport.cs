@@ -458,14 +458,14 @@ namespace time.track
                 {
                     if (count < xrTableRowLegend.Cells.Count)
                     {
-                        var scheduleCount = result.Schedules[i];
+                        var schedule = result.Schedules[i];
 
-                        xrTableRowLegend.Cells[count].Text = scheduleCount.Abbreviation;
-                        xrTableRowLegend.Cells[count].BackColor = ColorTranslator.FromHtml(scheduleCount.BackgroundColor);
-                        xrTableRowLegend.Cells[count].ForeColor = ColorTranslator.FromHtml(scheduleCount.ForegroundColor);
+                        xrTableRowLegend.Cells[count].Text = schedule.Abbreviation;
+                        xrTableRowLegend.Cells[count].BackColor = ColorTranslator.FromHtml(schedule.BackgroundColor);
+                        xrTableRowLegend.Cells[count].ForeColor = ColorTranslator.FromHtml(schedule.ForegroundColor);
 
-                        xrTableRowLegend.Cells[count + 1].Text = scheduleCount.Name;
-                        xrTableRowHoursLegend.Cells[count + 1].Text = scheduleCount.EntryExitDescription;
+                        xrTableRowLegend.Cells[count + 1].Text = schedule.Name;
+                        xrTableRowHoursLegend.Cells[count + 1].Text = schedule.EntryExitDescription;
                         count = count + 2;
                     }
                 }
@@ -473,24 +473,24 @@ namespace time.track
                 count = 0;
                 for (int i = 0; i < result.Reasons.Count && i < 18; i++)
                 {
-                    var reasonCount = result.Reasons[i];
+                    var reason = result.Reasons[i];
 
                     if (count < xrTableRowReasons1.Cells.Count)
                     {
-                        xrTableRowReasons1.Cells[count].Text = reasonCount.Abbreviation;
-                        xrTableRowReasons1.Cells[count].BackColor = ColorTranslator.FromHtml(reasonCount.BackgroundColor);
-                        xrTableRowReasons1.Cells[count].ForeColor = ColorTranslator.FromHtml(reasonCount.ForegroundColor);
+                        xrTableRowReasons1.Cells[count].Text = reason.Abbreviation;
+                        xrTableRowReasons1.Cells[count].BackColor = ColorTranslator.FromHtml(reason.BackgroundColor);
+                        xrTableRowReasons1.Cells[count].ForeColor = ColorTranslator.FromHtml(reason.ForegroundColor);
 
-                        xrTableRowReasons1.Cells[count + 1].Text = reasonCount.Name;
+                        xrTableRowReasons1.Cells[count + 1].Text = reason.Name;
                         count = count + 2;
                     }
                     else if (count - 18 < xrTableRowReasons2.Cells.Count)
                     {
-                        xrTableRowReasons2.Cells[count - 18].Text = reasonCount.Abbreviation;
-                        xrTableRowReasons2.Cells[count - 18].BackColor = ColorTranslator.FromHtml(reasonCount.BackgroundColor);
-                        xrTableRowReasons2.Cells[count - 18].ForeColor = ColorTranslator.FromHtml(reasonCount.ForegroundColor);
+                        xrTableRowReasons2.Cells[count - 18].Text = reason.Abbreviation;
+                        xrTableRowReasons2.Cells[count - 18].BackColor = ColorTranslator.FromHtml(reason.BackgroundColor);
+                        xrTableRowReasons2.Cells[count - 18].ForeColor = ColorTranslator.FromHtml(reason.ForegroundColor);
 
-                        xrTableRowReasons2.Cells[count - 18 + 1].Text = reasonCount.Name;
+                        xrTableRowReasons2.Cells[count - 18 + 1].Text = reason.Name;
                         count = count + 2;
                     }
                 }
