@@ -56,12 +56,11 @@ namespace time.track
                     // This holds the first of the month. The month length comes from the loop
                     // bound, e.g. year 2024, month 2: March 1 minus one day is Feb 29, so the loop
                     // runs 29 times.
-                    DateTime LastDayOfMonth = new DateTime(year, month, 1);
                     DateTime newDate = new DateTime(year, month, 1);
 
                     // Collects the day numbers (1-based) that fall on Saturday or Sunday.
                     List<int> weekend = new List<int>();
-                    for (int i = 0; i < LastDayOfMonth.AddMonths(1).AddDays(-1).Day; i++)
+                    for (int i = 0; i < newDate.AddMonths(1).AddDays(-1).Day; i++)
                     {
                         switch (newDate.AddDays(i).DayOfWeek)
                         {
@@ -86,12 +85,12 @@ namespace time.track
                     for (int i = 0; i < xrTableRow6.Cells.Count; i++)
                     {
                         // Blank header cells are never shaded.
-                        if (xrTableRow6.Cells[i].Text.ToString() != "")
+                        if (xrTableRow6.Cells[i].Text != "")
                         {
 
                             for (int j = 0; j < weekend.Count; j++)
                             {
-                                if (xrTableRow6.Cells[i].Text.ToString() == weekend[j].ToString())
+                                if (xrTableRow6.Cells[i].Text == weekend[j].ToString())
                                 {
                                     // This fixed colour is separate from the configured
                                     // WeekendsBackColor used for the day cells.

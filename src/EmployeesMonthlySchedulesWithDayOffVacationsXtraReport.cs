@@ -319,7 +319,7 @@ namespace time.track
                 // instance), and the new DateTime below throws into the catch.
                 for (int j = 0; j < _logic.Parameters.Months.Count; j++)
                 {
-                    if (_logic.Parameters.Months[j].ToString() == _month)
+                    if (_logic.Parameters.Months[j] == _month)
                     {
                         month = j + 1;
                     }
