@@ -331,10 +331,9 @@ namespace time.track
                 for (int r = DtLegendReport.Rows.Count - 1; r >= 0; r--)
                 {
                     // The comparison is against the column's ToString, so a DBNull abbreviation
-                    // also counts as empty and its row is deleted.
+                    // also counts as empty and its row is removed.
                     if (DtLegendReport.Rows[r]["abbreviation"].ToString() == "")
                     {
-                        DtLegendReport.Rows[r].BeginEdit();
                         DtLegendReport.Rows.RemoveAt(r);
                     }
                 }
